@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+
+public partial class Удаление : MonoBehaviour
+{
+	private void Update()
+	{
+		this.Таймер += Time.deltaTime;
+		// Once the frame time added up reaches Таймер_Проверка, this object destroys itself.
+		if (this.Таймер >= this.Таймер_Проверка)
+		{
+			UnityEngine.Object.DestroyObject(base.gameObject);
+		}
+	}
+}
