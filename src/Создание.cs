@@ -3,6 +3,11 @@ using UnityEngine;
 
 public partial class Создание : MonoBehaviour
 {
+	public GameObject[] Объект;
+	public float Рандом_X;
+	public float Рандом_Y;
+	public float Рандом_Объект;
+
 	private void Update()
 	{
 		if (Input.GetMouseButtonDown(0))

@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class Удаление : MonoBehaviour
 {
+	public float Таймер;
+	public float Таймер_Проверка;
+
 	private void Update()
 	{
 		this.Таймер += Time.deltaTime;

@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class Запуск : MonoBehaviour
 {
+	public float Таймер;
+	public float[] Таймер_Проверка;
+	public GameObject[] Объект;
+
 	private void Update()
 	{
 		this.Таймер += Time.deltaTime;
