@@ -16,9 +16,8 @@ public partial class Создание : MonoBehaviour
 			this.Рандом_Y = UnityEngine.Random.Range(-4.5f, 4.5f);
 			// The integer overload excludes 57, giving indices 0 to 56, so Объект needs at least
 			// 57 entries.
-			this.Рандом_Объект = (float)UnityEngine.Random.Range(0, 57);
-			int индекс = (int)this.Рандом_Объект;
-			UnityEngine.Object.Instantiate(this.Объект[индекс], new Vector3(this.Рандом_X, this.Рандом_Y, 1f), Quaternion.identity);
+			this.Рандом_Объект = UnityEngine.Random.Range(0, 57);
+			UnityEngine.Object.Instantiate(this.Объект[(int)this.Рандом_Объект], new Vector3(this.Рандом_X, this.Рандом_Y, 1f), Quaternion.identity);
 		}
 	}
 }
