@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Запуск : MonoBehaviour
+public class Запуск : MonoBehaviour
 {
 	public float Таймер;
 	public float[] Таймер_Проверка;

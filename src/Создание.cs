@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class Создание : MonoBehaviour
+public class Создание : MonoBehaviour
 {
 	public GameObject[] Объект;
 	public float Рандом_X;

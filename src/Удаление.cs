@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class Удаление : MonoBehaviour
+public class Удаление : MonoBehaviour
 {
 	public float Таймер;
 	public float Таймер_Проверка;
